@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace CuttingEdgeWpf
+{
+    public partial class App : Application
+    {
+    }
+}

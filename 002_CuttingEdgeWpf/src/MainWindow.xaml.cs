@@ -1,0 +1,15 @@
+using System.Windows;
+using CuttingEdge.Conditions;
+
+namespace CuttingEdgeWpf
+{
+    public partial class MainWindow : Window
+    {
+        public MainWindow()
+        {
+            InitializeComponent();
+            // No rule is chained, so this checks nothing and never throws.
+            Condition.Requires<string>(this.Name, "x");
+        }
+    }
+}
