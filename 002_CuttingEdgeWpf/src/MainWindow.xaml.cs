@@ -1,5 +1,6 @@
 using System.Windows;
 using CuttingEdge.Conditions;
+using Condition = CuttingEdge.Conditions.Condition;
 
 namespace CuttingEdgeWpf
 {
