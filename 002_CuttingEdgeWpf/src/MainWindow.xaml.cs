@@ -10,7 +10,7 @@ namespace CuttingEdgeWpf
         {
             InitializeComponent();
             // No rule is chained, so this checks nothing and never throws.
-            Condition.Requires<string>(this.Name, "x");
+            Condition.Requires(this.Name, "x");
         }
     }
 }
